@@ -123,33 +123,23 @@ namespace AT_MBUS_conf
 
         private void cb_wyciek_SelectedIndexChanged(object sender, EventArgs e)
         {
-           
-            int g = cb_wyciek.SelectedIndex;
-            
-            
-            
-            lista_lokalna[sel][(int)progi.wyciek] = (g + 1);
+            lista_lokalna[sel][(int)progi.wyciek] = cb_wyciek.SelectedIndex + 1;
         }
 
         private void cb_przeplyw_wst_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int g = cb_przeplyw_wst.SelectedIndex;
-            lista_lokalna[sel][(int)progi.przep_wsteczny] = (g + 1);
+            lista_lokalna[sel][(int)progi.przep_wsteczny] = cb_przeplyw_wst.SelectedIndex + 1;
         }
 
         private void cb_brak_obj_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int g = cb_brak_obj.SelectedIndex;
-
-            lista_lokalna[sel][(int)progi.brak_przep_obj] = (g + 1);
+            lista_lokalna[sel][(int)progi.brak_przep_obj] = cb_brak_obj.SelectedIndex + 1;
 
         }
 
         private void cb_brak_dni_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int g = cb_brak_dni.SelectedIndex;
-
-            lista_lokalna[sel][(int)progi.brak_przep_dni] = (g + 1);
+            lista_lokalna[sel][(int)progi.brak_przep_dni] = cb_brak_dni.SelectedIndex + 1;
         }
     }
 }
